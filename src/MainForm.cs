@@ -162,10 +162,9 @@ namespace Jasbt
                     }
                 }
 
-                // A bug with no row is added back only when it passes the search filter; the fixed
-                // filter is not checked here, so fixed bugs missing from the list come back on the
-                // next update.
-                if (!found && !ShouldBeRemoved(bug))
+                // A bug with no row is added back only when it passes both the search filter and
+                // the fixed filter.
+                if (!found && !ShouldBeRemoved(bug) && (!bug.Fixed || m_showFixed.Checked))
                 {
                     m_bugList.Items.Add(CreateListViewItemFromBug(bug));
                 }
@@ -312,11 +311,10 @@ namespace Jasbt
 
             if (selector.ShowDialog() == DialogResult.OK)
             {
-                this.CurrentProject = selector.SelectedProject;
-
                 // On cancel or no selection the current project stays loaded.
-                if (this.CurrentProject != null)
+                if (selector.SelectedProject != null)
                 {
+                    this.CurrentProject = selector.SelectedProject;
                     this.LoadProject();
                 }
             }
