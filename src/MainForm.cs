@@ -66,6 +66,8 @@ namespace Jasbt
                 {
                     Application.Exit();
                 }
+
+                selector.Dispose();
             }
 
             // Called last so Shown handlers run after a project is loaded.
@@ -74,7 +76,9 @@ namespace Jasbt
 
         private void ShowSplash()
         {
-            new Splash().ShowDialog();
+            Splash splash = new Splash();
+            splash.ShowDialog();
+            splash.Dispose();
         }
 
         /// <summary>
@@ -98,9 +102,13 @@ namespace Jasbt
             // Clearing first avoids duplicate rows when switching projects.
             m_bugList.Items.Clear();
 
+            // Only bugs that pass the search filter and the fixed filter are listed.
             foreach (Bug bug in this.CurrentProject.Bugs)
             {
-                m_bugList.Items.Add(CreateListViewItemFromBug(bug));
+                if (!ShouldBeRemoved(bug) && (!bug.Fixed || m_showFixed.Checked))
+                {
+                    m_bugList.Items.Add(CreateListViewItemFromBug(bug));
+                }
             }
         }
 
@@ -135,6 +143,8 @@ namespace Jasbt
                     this.UpdateBugs();
                 }
             }
+
+            bugform.Dispose();
         }
 
         private void UpdateBugs()
@@ -228,6 +238,8 @@ namespace Jasbt
                         JasbtApp.Current.SaveChanges();
                     }
                 }
+
+                bugform.Dispose();
             }
         }
 
@@ -318,6 +330,8 @@ namespace Jasbt
                     this.LoadProject();
                 }
             }
+
+            selector.Dispose();
         }
     }
 }
