@@ -43,14 +43,14 @@ namespace Jasbt {
             this.m_deleteMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.imageList1 = new System.Windows.Forms.ImageList( this.components );
             this.label1 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.m_closeProject = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
             this.m_bugListContextMenu.SuspendLayout();
             this.SuspendLayout();
             // 
             // panel1
             // 
-            this.panel1.Controls.Add( this.button1 );
+            this.panel1.Controls.Add( this.m_closeProject );
             this.panel1.Controls.Add( this.label1 );
             this.panel1.Controls.Add( this.m_showFixed );
             this.panel1.Controls.Add( this.m_addBug );
@@ -83,7 +83,7 @@ namespace Jasbt {
             this.m_addBug.TabIndex = 2;
             this.m_addBug.Text = "Add Bug";
             this.m_addBug.UseVisualStyleBackColor = true;
-            this.m_addBug.Click += new System.EventHandler( this.button1_Click );
+            this.m_addBug.Click += new System.EventHandler( this.m_addBug_Click );
             // 
             // m_searchBox
             // 
@@ -188,16 +188,16 @@ namespace Jasbt {
             this.label1.TabIndex = 7;
             this.label1.Text = "Search";
             // 
-            // button1
+            // m_closeProject
             // 
-            this.button1.Anchor = ( (System.Windows.Forms.AnchorStyles)( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
-            this.button1.Location = new System.Drawing.Point( 742, 8 );
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size( 101, 23 );
-            this.button1.TabIndex = 8;
-            this.button1.Text = "Close Project";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler( this.button1_Click_1 );
+            this.m_closeProject.Anchor = ( (System.Windows.Forms.AnchorStyles)( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
+            this.m_closeProject.Location = new System.Drawing.Point( 742, 8 );
+            this.m_closeProject.Name = "m_closeProject";
+            this.m_closeProject.Size = new System.Drawing.Size( 101, 23 );
+            this.m_closeProject.TabIndex = 8;
+            this.m_closeProject.Text = "Close Project";
+            this.m_closeProject.UseVisualStyleBackColor = true;
+            this.m_closeProject.Click += new System.EventHandler( this.m_closeProject_Click );
             // 
             // MainForm
             // 
@@ -235,6 +235,6 @@ namespace Jasbt {
         private System.Windows.Forms.ImageList imageList1;
         private System.Windows.Forms.CheckBox m_showFixed;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button m_closeProject;
     }
 }

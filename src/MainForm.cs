@@ -130,7 +130,7 @@ namespace Jasbt
             return item;
         }
 
-        private void button1_Click(object sender, EventArgs e) {
+        private void m_addBug_Click(object sender, EventArgs e) {
             // Create a new bug form.
             BugForm bugform = new BugForm();
             if (bugform.ShowDialog() == DialogResult.OK) {
@@ -313,7 +313,7 @@ namespace Jasbt
             this.UpdateBugs();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void m_closeProject_Click(object sender, EventArgs e)
         {
             // Save if any changes.
             JasbtApp.Current.SaveChanges();

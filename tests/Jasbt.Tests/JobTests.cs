@@ -77,7 +77,7 @@ namespace Jasbt.Tests
                 Press(dialog, "OK");
             });
 
-            Handle(form, "button1_Click");
+            Handle(form, "m_addBug_Click");
 
             ListViewItem row = List(form).Items.Cast<ListViewItem>().Single();
             Bug bug = Restart().Single().Bugs.Single();
@@ -203,7 +203,7 @@ namespace Jasbt.Tests
             MainForm form = Open(first);
 
             Answer("ProjectSelector", selector => Press(selector, "OK"));
-            Handle(form, "button1_Click_1");
+            Handle(form, "m_closeProject_Click");
             Assert.Same(first, form.CurrentProject);
 
             Answer("ProjectSelector", selector =>
@@ -211,7 +211,7 @@ namespace Jasbt.Tests
                 Find<ListBox>(selector, "m_projectList").SelectedItem = second;
                 Press(selector, "OK");
             });
-            Handle(form, "button1_Click_1");
+            Handle(form, "m_closeProject_Click");
 
             Assert.Equal("Second - Just A Simple Bugtracking Tool - Jasbt 1.0", form.Text);
             Assert.Equal(new[] { "b1" }, Titles(form));
