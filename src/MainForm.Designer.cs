@@ -35,7 +35,7 @@ namespace Jasbt {
             this.m_priority = new System.Windows.Forms.ColumnHeader();
             this.m_title = new System.Windows.Forms.ColumnHeader();
             this.m_date = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.m_fixed = new System.Windows.Forms.ColumnHeader();
             this.m_bugListContextMenu = new System.Windows.Forms.ContextMenuStrip( this.components );
             this.m_edit = new System.Windows.Forms.ToolStripMenuItem();
             this.m_fixedMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -99,7 +99,7 @@ namespace Jasbt {
             this.m_priority,
             this.m_title,
             this.m_date,
-            this.columnHeader1} );
+            this.m_fixed} );
             this.m_bugList.ContextMenuStrip = this.m_bugListContextMenu;
             this.m_bugList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.m_bugList.FullRowSelect = true;
@@ -127,10 +127,10 @@ namespace Jasbt {
             this.m_date.Text = "Created Date";
             this.m_date.Width = 140;
             // 
-            // columnHeader1
+            // m_fixed
             // 
-            this.columnHeader1.Text = "Fixed";
-            this.columnHeader1.Width = 50;
+            this.m_fixed.Text = "Fixed";
+            this.m_fixed.Width = 50;
             // 
             // m_bugListContextMenu
             // 
@@ -226,7 +226,7 @@ namespace Jasbt {
         private System.Windows.Forms.ColumnHeader m_priority;
         private System.Windows.Forms.TextBox m_searchBox;
         private System.Windows.Forms.Button m_addBug;
-        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader m_fixed;
         private System.Windows.Forms.ContextMenuStrip m_bugListContextMenu;
         private System.Windows.Forms.ToolStripMenuItem m_fixedMenu;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
