@@ -149,14 +149,11 @@ namespace Jasbt
 
         private void UpdateBugs()
         {
-            bool found = false;
-
             // Update each bug in the list.
 
             foreach (Bug bug in this.CurrentProject.Bugs)
             {
-                // Reset per bug so a match for an earlier bug does not skip adding a later one.
-                found = false;
+                bool found = false;
 
                 foreach (ListViewItem item in this.m_bugList.Items)
                 {
