@@ -59,7 +59,7 @@ namespace Jasbt.Tests
         protected static MainForm Open(Project project)
         {
             MainForm form = new MainForm { CurrentProject = project };
-            IntPtr handle = List(form).Handle;
+            _ = List(form).Handle;
             Call(form, "LoadProject");
             return form;
         }
